@@ -1,0 +1,7 @@
+namespace Ixberex
+{
+    public class TSingleton<T> where T : new()
+    {
+        public static readonly T Instance = new T();
+    }
+}
